@@ -126,13 +126,11 @@ public class FrmMrOpensooqComSettingTests
     [Fact]
     public void ErrorInTheInfoLineGoesToTheConsole()
     {
-        var session = new AppSession("code", "name", new AppSettings());
         var output = new System.IO.StringWriter();
         var console = System.Console.Out;
-        using (var form = new FrmMrOpensooqComSetting(session))
+        using (var form = Open(new AppSettings()))
         {
-            form.Show();
-            session.Cfg = null;
+            Get<AppSession>(form, "Session").Cfg = null;
             System.Console.SetOut(output);
             try
             {
