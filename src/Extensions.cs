@@ -10,8 +10,8 @@ namespace Obsalin
         }
 
         /// <summary>
-        /// Decrypts Base64 text with the RSA key pair kept in the key container named key
-        /// (PKCS#1 v1.5 padding) and gives the UTF-8 text.
+        /// Decrypts Base64 text with the RSA key pair kept in the current user's key container named
+        /// key (PKCS#1 v1.5 padding) and gives the UTF-8 text; the code holds only the name.
         /// </summary>
         public static string DecryptRSA(string text, string key)
         {

@@ -131,7 +131,7 @@ namespace Obsalin
             LblOptions.Text = trn.Options;
             IsSaveOnlyHasPhone.Text = trn.IsSaveOnlyHasPhone;
             LblInterval.Text = trn.Interval;
-            LblIntervalList.Text = trn.GetDetail;
+            LblIntervalList.Text = trn.GetList;
             LblIntervalNextPage.Text = trn.NextPage;
             LblIntervalDetail.Text = trn.GetDetail;
             LblSecond1.Text = trn.Seconds;
