@@ -58,7 +58,7 @@ namespace Obsalin
             this.LblPhoneFormat.SetBounds(20, 163, 110, 20);
             this.LblPhoneFormat.Text = "Phone format";
             this.PhoneFormat.SetBounds(140, 160, 250, 23);
-            this.PhoneFormat.Items.Add(global::Module1.SERT("p67b47c3da83c1cd6b95pcdb63da8ba8e", 841844944));
+            this.PhoneFormat.Items.Add(new AppSettings().PhoneFormat);
             this.LblFilterPhoneInitial.SetBounds(20, 193, 110, 20);
             this.LblFilterPhoneInitial.Text = "Phone initial";
             this.FilterPhoneInitial.SetBounds(140, 190, 250, 23);
