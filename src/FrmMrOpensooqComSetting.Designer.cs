@@ -105,7 +105,7 @@ namespace Obsalin
             this.FilterPhoneInitial.TextChanged += new System.EventHandler(this.FilterPhoneInitial_TextChanged);
             this.IsSaveOnlyHasPhone.CheckedChanged += new System.EventHandler(this.IsSaveOnlyHasPhone_CheckedChanged);
             this.BtnReset.Click += new System.EventHandler(this.BtnReset_Click);
-            this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new System.EventHandler(this.FrmMrOpensooqComSetting_Load);
 
             this.ClientSize = new Size(590, 460);
             this.Controls.Add(this.Tab1);

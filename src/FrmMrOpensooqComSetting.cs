@@ -70,7 +70,7 @@ namespace Obsalin
             if (SdhInit) SetFilterPhoneInitial();
         }
 
-        private void FrmInstagramSetting_Load(object sender, System.EventArgs e)
+        private void FrmMrOpensooqComSetting_Load(object sender, System.EventArgs e)
         {
             SetCfg(Session.Cfg);
             SdhInit = true;
