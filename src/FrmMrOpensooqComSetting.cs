@@ -155,7 +155,7 @@ namespace Obsalin
                         string[] numbers = Extensions.Split(FilterPhoneInitial.Text, "\uD915", System.StringSplitOptions.None);
                         var numbersFilter = new System.Collections.Generic.List<string>();
                         foreach (var number in numbers)
-                            numbersFilter.Add($"{(filterFormat)}{number}ﶏﶏ");
+                            numbersFilter.Add($"{filterFormat}{number}ﶏﶏ");
 
                         str = string.Join("灖灚", numbersFilter);
                     }
