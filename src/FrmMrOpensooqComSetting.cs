@@ -142,7 +142,7 @@ namespace Obsalin
 
         public void SetFilterPhoneInitial()
         {
-            string str = "";
+            string filterInfo = "";
             try
             {
                 FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace("㋮", "");
@@ -157,7 +157,7 @@ namespace Obsalin
                         foreach (var number in numbers)
                             numbersFilter.Add($"{filterFormat}{number}ﶏﶏ");
 
-                        str = string.Join("灖灚", numbersFilter);
+                        filterInfo = string.Join("灖灚", numbersFilter);
                     }
                 }
             }
@@ -166,7 +166,7 @@ namespace Obsalin
                 App.Debug("(FrmMrOpensooqComSetting SetFilterPhoneInitial) " + ex.Message, "頝頪頪頷頪");
             }
 
-            FilterPhoneInitialInfo.Text = str + "\uF695\uF69B" + BaseConfig<CT>.Current.PhoneInitial;
+            FilterPhoneInitialInfo.Text = filterInfo + "\uF695\uF69B" + BaseConfig<CT>.Current.PhoneInitial;
         }
 
         protected override void Dispose(bool disposing)
